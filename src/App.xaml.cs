@@ -1,0 +1,5 @@
+using System.Windows;
+namespace WpfApplication141 {
+    public partial class App : Application {
+    }
+}
